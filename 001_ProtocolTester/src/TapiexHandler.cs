@@ -81,7 +81,7 @@ namespace ProtocolTester
             // Timeouts are in milliseconds: 10 s for the first digit, 5 s between digits.
             m_Currentcall.FirstDigitTimeout = 10000;
             m_Currentcall.InterDigitTimeout = 5000;
-            m_Currentcall.GatherDigits(40, "D", TAPI_DIGITMODE.TD_DTMF);
+            m_Currentcall.GatherDigits(40, "D", TAPI_DIGITMODE.DIGITMODE_DTMF);
         }
 
         /// <summary>
@@ -113,6 +113,22 @@ namespace ProtocolTester
         private ITAPILine m_CurrentLine;
 
         /// <summary>
+        /// Subscribes the handlers before initialize(), since the control fills Lines only then.
+        /// </summary>
+        public TapiexHandler(TAPIExCtl tapiex)
+        {
+            m_Tapiex = tapiex;
+            m_Tapiex.OnRing += m_Tapiex_OnRing;
+            m_Tapiex.OnNewCall += m_Tapiex_OnNewCall;
+            m_Tapiex.OnConnected += m_Tapiex_OnConnected;
+            m_Tapiex.OnDTMF += m_Tapiex_OnDTMF;
+            m_Tapiex.OnGatherDigitsTerminated += m_Tapiex_OnGatherDigitsTerminated;
+            m_Tapiex.OnDebug += M_Tapiex_OnDebug;
+            m_Tapiex.initialize();
+            lDeviceList = new ArrayList();
+        }
+
+        /// <summary>
         /// Only a line that setDevice opened can place a call; otherwise it is only logged.
         /// </summary>
         public void makeCall(string number)
@@ -136,7 +152,7 @@ namespace ProtocolTester
             try
             {
                 FileLogger.logToFile("linecaps " + m_CurrentLine.Caps);
-                m_Currentcall.GenerateDTMF(dtmf, TAPI_DIGITMODE.TD_DTMF);
+                m_Currentcall.GenerateDTMF(dtmf, TAPI_DIGITMODE.DIGITMODE_DTMF);
                 _OnSendDtmfEvent( new OnGatherDigitTermEventArgs(dtmf) );
                 gatherDtmf();
             }
@@ -150,7 +166,7 @@ namespace ProtocolTester
         {
             try
             {
-                m_Currentcall.GatherDigits( 40, "D", TAPI_DIGITMODE.TD_DTMF );
+                m_Currentcall.GatherDigits( 40, "D", TAPI_DIGITMODE.DIGITMODE_DTMF );
             }
             catch (Exception e)
             {
@@ -300,8 +316,8 @@ namespace ProtocolTester
 
                     // Only lines that carry automated or interactive voice count, since the tester
                     // needs tones on the call.
-                    if (Convert.ToBoolean(line.Caps.Media_Modes & LINEMEDIAMODE.LINEMEDIAMODE_AUTOMATEDVOICE)
-                        | Convert.ToBoolean(line.Caps.Media_Modes & LINEMEDIAMODE.LINEMEDIAMODE_INTERACTIVEVOICE))
+                    if (Convert.ToBoolean(line.Caps.Media_Modes & LINEMEDIAMODE.MEDIAMODE_AUTOMATEDVOICE)
+                        | Convert.ToBoolean(line.Caps.Media_Modes & LINEMEDIAMODE.MEDIAMODE_INTERACTIVEVOICE))
                     {
                         foreach (CLineDevice t in lDeviceList)
                         {

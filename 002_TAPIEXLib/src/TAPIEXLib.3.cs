@@ -18,6 +18,45 @@ namespace TAPIEXLib
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	public class LineGroupClass : ILineGroup, LineGroup, _ILineGroupEvents_Event, IEnumerable
 	{
+		public virtual extern event _ILineGroupEvents_OnRingEventHandler OnRing;
+		public virtual extern event _ILineGroupEvents_OnDTMFEventHandler OnDTMF;
+		public virtual extern event _ILineGroupEvents_OnDTMFTimeOutEventHandler OnDTMFTimeOut;
+		public virtual extern event _ILineGroupEvents_OnConnectedEventHandler OnConnected;
+		public virtual extern event _ILineGroupEvents_OnIdleEventHandler OnIdle;
+		public virtual extern event _ILineGroupEvents_OnDisConnectedEventHandler OnDisConnected;
+		public virtual extern event _ILineGroupEvents_OnCallStateChangeEventHandler OnCallStateChange;
+		public virtual extern event _ILineGroupEvents_OnCallerIDEventHandler OnCallerID;
+		public virtual extern event _ILineGroupEvents_OnHoldEventHandler OnHold;
+		public virtual extern event _ILineGroupEvents_OnGenerateCompleteEventHandler OnGenerateComplete;
+		public virtual extern event _ILineGroupEvents_OnMonitorMediaEventHandler OnMonitorMedia;
+		public virtual extern event _ILineGroupEvents_OnPlayBackCompleteEventHandler OnPlayBackComplete;
+		public virtual extern event _ILineGroupEvents_OnNewCallEventHandler OnNewCall;
+		public virtual extern event _ILineGroupEvents_OnRecordCompleteEventHandler OnRecordComplete;
+		public virtual extern event _ILineGroupEvents_OnBusyEventHandler OnBusy;
+		public virtual extern event _ILineGroupEvents_OnDialToneEventHandler OnDialTone;
+		public virtual extern event _ILineGroupEvents_OnOfferingEventHandler OnOffering;
+		public virtual extern event _ILineGroupEvents_OnRecordTimeOutEventHandler OnRecordTimeOut;
+		public virtual extern event _ILineGroupEvents_OnSpeakStateEventHandler OnSpeakState;
+		public virtual extern event _ILineGroupEvents_OnSpeechRecognitionEventHandler OnSpeechRecognition;
+		public virtual extern event _ILineGroupEvents_OnCallInfoChangedEventHandler OnCallInfoChanged;
+		public virtual extern event _ILineGroupEvents_OnSetupTransferExCompleteEventHandler OnSetupTransferExComplete;
+		public virtual extern event _ILineGroupEvents_OnGatherDigitsTerminatedEventHandler OnGatherDigitsTerminated;
+		public virtual extern event _ILineGroupEvents_OnSilenceEventHandler OnSilence;
+		public virtual extern event _ILineGroupEvents_OnWaveInBufferEventHandler OnWaveInBuffer;
+		public virtual extern event _ILineGroupEvents_OnWaveOutBufferEventHandler OnWaveOutBuffer;
+		public virtual extern event _ILineGroupEvents_OnDevSpecificEventHandler OnDevSpecific;
+		public virtual extern event _ILineGroupEvents_OnDevSpecificFeatureEventHandler OnDevSpecificFeature;
+		public virtual extern event _ILineGroupEvents_OnDataPassThroughEventHandler OnDataPassThrough;
+		public virtual extern event _ILineGroupEvents_OnDeviceStateChangedEventHandler OnDeviceStateChanged;
+		public virtual extern event _ILineGroupEvents_OnSilenceStartEventHandler OnSilenceStart;
+		public virtual extern event _ILineGroupEvents_OnSilenceEndEventHandler OnSilenceEnd;
+		public virtual extern event _ILineGroupEvents_OnFrequencyDetectedEventHandler OnFrequencyDetected;
+		public virtual extern event _ILineGroupEvents_OnFrequencyDataEventHandler OnFrequencyData;
+		public virtual extern event _ILineGroupEvents_OnTTYDetectionEventHandler OnTTYDetection;
+		public virtual extern event _ILineGroupEvents_OnToneDetectedEventHandler OnToneDetected;
+		public virtual extern event _ILineGroupEvents_OnEndCallEventHandler OnEndCall;
+		public virtual extern event _ILineGroupEvents_OnSpecialInfoEventHandler OnSpecialInfo;
+		public virtual extern event _ILineGroupEvents_OnAddressStateChangeEventHandler OnAddressStateChange;
 		/// <summary>
 		/// DispId 0 together with DefaultMember("Item") makes this the default member. Index goes
 		/// across as a VARIANT, so any boxed value can be passed.
@@ -276,6 +315,65 @@ namespace TAPIEXLib
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	public class TAPIExCtlClass : ITAPIEx, TAPIExCtl, _ITAPIExEvents_Event
 	{
+		[DispId(1)]
+		public virtual extern ITAPILines Lines
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(1)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+		public virtual extern event _ITAPIExEvents_OnRingEventHandler OnRing;
+		public virtual extern event _ITAPIExEvents_OnDTMFEventHandler OnDTMF;
+		public virtual extern event _ITAPIExEvents_OnDTMFTimeOutEventHandler OnDTMFTimeOut;
+		public virtual extern event _ITAPIExEvents_OnConnectedEventHandler OnConnected;
+		public virtual extern event _ITAPIExEvents_OnIdleEventHandler OnIdle;
+		public virtual extern event _ITAPIExEvents_OnDebugEventHandler OnDebug;
+		public virtual extern event _ITAPIExEvents_OnErrorEventHandler OnError;
+		public virtual extern event _ITAPIExEvents_OnDisConnectedEventHandler OnDisConnected;
+		public virtual extern event _ITAPIExEvents_OnCallStateChangeEventHandler OnCallStateChange;
+		public virtual extern event _ITAPIExEvents_OnCallerIDEventHandler OnCallerID;
+		public virtual extern event _ITAPIExEvents_OnHoldEventHandler OnHold;
+		public virtual extern event _ITAPIExEvents_OnInfoEventHandler OnInfo;
+		public virtual extern event _ITAPIExEvents_OnGenerateCompleteEventHandler OnGenerateComplete;
+		public virtual extern event _ITAPIExEvents_OnMonitorMediaEventHandler OnMonitorMedia;
+		public virtual extern event _ITAPIExEvents_OnPlayBackCompleteEventHandler OnPlayBackComplete;
+		public virtual extern event _ITAPIExEvents_OnNewCallEventHandler OnNewCall;
+		public virtual extern event _ITAPIExEvents_OnRecordCompleteEventHandler OnRecordComplete;
+		public virtual extern event _ITAPIExEvents_OnBusyEventHandler OnBusy;
+		public virtual extern event _ITAPIExEvents_OnDialToneEventHandler OnDialTone;
+		public virtual extern event _ITAPIExEvents_OnOfferingEventHandler OnOffering;
+		public virtual extern event _ITAPIExEvents_OnRecordTimeOutEventHandler OnRecordTimeOut;
+		public virtual extern event _ITAPIExEvents_OnSpeakStateEventHandler OnSpeakState;
+		public virtual extern event _ITAPIExEvents_OnSpeechRecognitionEventHandler OnSpeechRecognition;
+		public virtual extern event _ITAPIExEvents_OnCallInfoChangedEventHandler OnCallInfoChanged;
+		public virtual extern event _ITAPIExEvents_OnSetupTransferExCompleteEventHandler OnSetupTransferExComplete;
+		public virtual extern event _ITAPIExEvents_OnGatherDigitsTerminatedEventHandler OnGatherDigitsTerminated;
+		public virtual extern event _ITAPIExEvents_OnSilenceEventHandler OnSilence;
+		public virtual extern event _ITAPIExEvents_OnWaveInBufferEventHandler OnWaveInBuffer;
+		public virtual extern event _ITAPIExEvents_OnWaveOutBufferEventHandler OnWaveOutBuffer;
+		public virtual extern event _ITAPIExEvents_OnPhoneDevSpecificEventHandler OnPhoneDevSpecific;
+		public virtual extern event _ITAPIExEvents_OnDevSpecificEventHandler OnDevSpecific;
+		public virtual extern event _ITAPIExEvents_OnDevSpecificFeatureEventHandler OnDevSpecificFeature;
+		public virtual extern event _ITAPIExEvents_OnRequestMakeCallEventHandler OnRequestMakeCall;
+		public virtual extern event _ITAPIExEvents_OnDataPassThroughEventHandler OnDataPassThrough;
+		public virtual extern event _ITAPIExEvents_OnDeviceStateChangedEventHandler OnDeviceStateChanged;
+		public virtual extern event _ITAPIExEvents_OnSilenceStartEventHandler OnSilenceStart;
+		public virtual extern event _ITAPIExEvents_OnSilenceEndEventHandler OnSilenceEnd;
+		public virtual extern event _ITAPIExEvents_OnFrequencyDetectedEventHandler OnFrequencyDetected;
+		public virtual extern event _ITAPIExEvents_OnFrequencyDataEventHandler OnFrequencyData;
+		public virtual extern event _ITAPIExEvents_OnPhoneStateChangedEventHandler OnPhoneStateChanged;
+		public virtual extern event _ITAPIExEvents_OnTTYDetectionEventHandler OnTTYDetection;
+		public virtual extern event _ITAPIExEvents_OnLineReplyEventHandler OnLineReply;
+		public virtual extern event _ITAPIExEvents_OnToneDetectedEventHandler OnToneDetected;
+		public virtual extern event _ITAPIExEvents_OnEndCallEventHandler OnEndCall;
+		public virtual extern event _ITAPIExEvents_OnSpecialInfoEventHandler OnSpecialInfo;
+		public virtual extern event _ITAPIExEvents_OnPhoneButtonEventHandler OnPhoneButton;
+		public virtual extern event _ITAPIExEvents_OnLineDynamicCreateEventHandler OnLineDynamicCreate;
+		public virtual extern event _ITAPIExEvents_OnLineDynamicRemoveEventHandler OnLineDynamicRemove;
+		public virtual extern event _ITAPIExEvents_OnPhoneDynamicCreateEventHandler OnPhoneDynamicCreate;
+		public virtual extern event _ITAPIExEvents_OnPhoneDynamicRemoveEventHandler OnPhoneDynamicRemove;
+		public virtual extern event _ITAPIExEvents_OnAddressStateChangeEventHandler OnAddressStateChange;
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(4)]
 		public virtual extern bool initialize();

@@ -55,6 +55,10 @@ public interface ITAPICalls : IEnumerable
 [ComImport]
 public interface ITAPIEx
 {
+    [DispId(1)]
+    ITAPILines Lines { [DispId(1)] [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall)] get;
+    }
+
     /// <summary>
     /// initialize returns a bool that reports success. It is named in lowercase, and the casing
     /// must stay as declared to match the type library name.
