@@ -40,7 +40,11 @@ namespace ProtocolTester
             Controls.Add(m_Events);
             Controls.Add(panel);
 
+#if TAPIEX_STANDIN
+            m_Handler = new TapiexHandler(Stubs.TAPIExStandIn.Create());
+#else
             m_Handler = new TapiexHandler(new TAPIExCtl());
+#endif
             m_Handler.OnNewCallEvent += (s, e) => m_Events.Items.Add("New call");
             m_Handler.OnConnectedEvent += (s, e) => m_Events.Items.Add("Connected");
             m_Handler.OnGotDtmfEvent += (s, e) => m_Events.Items.Add("DTMF " + Convert.ToChar(e.Dtmf));
