@@ -335,7 +335,7 @@ namespace TAPIEXLib
         
         ADPCM_11KHZ_MONO = 15,
         
-        TRUESPEECH_8KHZ1BITMONO = 15,
+        TRUESPEECH_8KHZ1BITMONO = 16,
     }
     
     /// <summary>

@@ -493,7 +493,7 @@ namespace TAPIEXLib
 	{
 		/// <summary>
 		/// These are positional indexes starting at 0. Their order must stay fixed for the explicit
-		/// 15 below to keep its meaning.
+		/// 16 below to keep its meaning.
 		/// </summary>
 		PCM_8KHz_8BITS_MONO,
 		PCM_11KHz_8BITS_MONO,
@@ -512,10 +512,8 @@ namespace TAPIEXLib
 		ADPCM_8KHZ_MONO,
 		ADPCM_11KHZ_MONO,
 		/// <summary>
-		/// ADPCM_11KHZ_MONO already takes 15 by counting on from 0, so this name has the same
-		/// value. Enum.ToString may return either name, and a switch cannot have case labels for
-		/// both.
+		/// The code after ADPCM_11KHZ_MONO, which takes 15 by counting on from 0.
 		/// </summary>
-		TRUESPEECH_8KHZ1BITMONO = 15
+		TRUESPEECH_8KHZ1BITMONO = 16
 	}
 }
