@@ -222,6 +222,8 @@ namespace ProtocolTester
             {
                 if (lD.m_Name == devName)
                 {
+                    if (m_CurrentLine != null)
+                        m_CurrentLine.Close();
                     m_CurrentLine = m_Tapiex.GetLineFromDeviceID(lD.m_ID);
                     bool lineOpen = m_CurrentLine.Open();
                     FileLogger.logToFile("line: " + lD.m_Name + " opened? " + lineOpen);
@@ -275,6 +277,8 @@ namespace ProtocolTester
             {
 
                 lDeviceList.Clear();
+                // Cleared with the list, so a failure below leaves no count of entries now gone.
+                numConnectedDevices = 0;
                 //hämta portnamn
                 string[] ports = SerialPort.GetPortNames();
 
@@ -305,9 +309,11 @@ namespace ProtocolTester
                             lD.m_Com = (string)portKey.GetValue("AttachedTo");
                             lDeviceList.Add(lD);
                             FileLogger.logToFile(portKey.GetValue("AttachedTo") + " " + portKey.GetValue("FriendlyName"));
+                            portKey.Close();
                         }
                     }
                 }
+                Key.Close();
 
                 FileLogger.logToFile("Tapiex null? " + (m_Tapiex == null ? "Yes" : "No"));
                 FileLogger.logToFile("Number of lines " + m_Tapiex.Lines.Count + " line 1 ");
