@@ -277,7 +277,7 @@ namespace ProtocolTester
             {
 
                 lDeviceList.Clear();
-                // Cleared with the list, so a failure below leaves no count of entries now gone.
+                // Reset with the list, so a failure below leaves no count of entries now gone.
                 numConnectedDevices = 0;
                 //hämta portnamn
                 string[] ports = SerialPort.GetPortNames();
@@ -338,8 +338,6 @@ namespace ProtocolTester
 
                     }
                 }
-                // Reset here so the count matches the list just rebuilt.
-                numConnectedDevices = 0;
                 foreach (CLineDevice lD in lDeviceList)
                 {
                     // Only entries with a voice line are checked against the current port names
