@@ -1,127 +1,5 @@
 namespace TAPIEXLib
 {
-    using System.Runtime.InteropServices;
-    
-    
-    /// <summary>
-    /// ComVisible(false) keeps this delegate out of any type library exported from this assembly.
-    /// The other event delegates here are marked the same way.
-    /// </summary>
-    [System.Runtime.InteropServices.ComVisible(false)]
-    public delegate void _ITAPIExEvents_OnLineDynamicRemoveEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ITAPILine m_Line);
-    
-    /// <summary>
-    /// Both arguments are plain ints. iRequstID is spelt as declared and must be kept that way by
-    /// anything that refers to the parameter by name.
-    /// </summary>
-    [System.Runtime.InteropServices.ComVisible(false)]
-    public delegate void _ITAPIExEvents_OnLineReplyEventHandler(int iRequstID, int iStatus);
-    
-    [System.Runtime.InteropServices.ComVisible(false)]
-    public delegate void _ITAPIExEvents_OnMonitorMediaEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ITAPICall m_Call, [System.Runtime.InteropServices.ComAliasName("TAPIEXLib.LINEMEDIAMODE")] LINEMEDIAMODE MediaMode);
-    
-    [System.Runtime.InteropServices.ComVisible(false)]
-    public delegate void _ITAPIExEvents_OnNewCallEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ITAPICall m_Call);
-    
-    [System.Runtime.InteropServices.ComVisible(false)]
-    public delegate void _ITAPIExEvents_OnOfferingEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ITAPICall m_Call, [System.Runtime.InteropServices.ComAliasName("TAPIEXLib.LINEOFFERINGMODE")] LINEOFFERINGMODE OfferingMode);
-    
-    /// <summary>
-    /// ButtonLampID is a plain int index. Mode and State arrive as the aliased enums
-    /// PHONEBUTTONMODE and PHONEBUTTONSTATE, not as raw ints.
-    /// </summary>
-    [System.Runtime.InteropServices.ComVisible(false)]
-    public delegate void _ITAPIExEvents_OnPhoneButtonEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ITAPIPhone m_Phone, int ButtonLampID, [System.Runtime.InteropServices.ComAliasName("TAPIEXLib.PHONEBUTTONMODE")] PHONEBUTTONMODE Mode, [System.Runtime.InteropServices.ComAliasName("TAPIEXLib.PHONEBUTTONSTATE")] PHONEBUTTONSTATE State);
-    
-    /// <summary>
-    /// The three parameters are 32-bit ints. They are passed through with no typed meaning in this
-    /// signature.
-    /// </summary>
-    [System.Runtime.InteropServices.ComVisible(false)]
-    public delegate void _ITAPIExEvents_OnPhoneDevSpecificEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ITAPIPhone m_Phone, int lParam1, int lParam2, int lParam3);
-    
-    [System.Runtime.InteropServices.ComVisible(false)]
-    public delegate void _ITAPIExEvents_OnPhoneDynamicCreateEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ITAPIPhone m_Phone);
-    
-    [System.Runtime.InteropServices.ComVisible(false)]
-    public delegate void _ITAPIExEvents_OnPhoneDynamicRemoveEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ITAPIPhone m_Phone);
-    
-    /// <summary>
-    /// The parameter PHONESTATE has the same name as its type. Inside a handler the name refers to
-    /// the parameter, so qualify the type if the enum itself is needed.
-    /// </summary>
-    [System.Runtime.InteropServices.ComVisible(false)]
-    public delegate void _ITAPIExEvents_OnPhoneStateChangedEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ITAPIPhone m_Phone, [System.Runtime.InteropServices.ComAliasName("TAPIEXLib.PHONESTATE")] PHONESTATE PHONESTATE, int StateDetails);
-    
-    [System.Runtime.InteropServices.ComVisible(false)]
-    public delegate void _ITAPIExEvents_OnPlayBackCompleteEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ITAPICall m_Call);
-    
-    [System.Runtime.InteropServices.ComVisible(false)]
-    public delegate void _ITAPIExEvents_OnRecordCompleteEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ITAPICall m_Call);
-    
-    [System.Runtime.InteropServices.ComVisible(false)]
-    public delegate void _ITAPIExEvents_OnRecordTimeOutEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ITAPICall m_Call);
-    
-    /// <summary>
-    /// All four strings are marshalled as BSTRs. Each may arrive empty, so check it before use.
-    /// </summary>
-    [System.Runtime.InteropServices.ComVisible(false)]
-    public delegate void _ITAPIExEvents_OnRequestMakeCallEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string DestAddress, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string AppName, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string CalledParty, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Comment);
-    
-    [System.Runtime.InteropServices.ComVisible(false)]
-    public delegate void _ITAPIExEvents_OnRingEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ITAPICall m_Call, int RingCount);
-    
-    /// <summary>
-    /// Line here has no m_ prefix, unlike the other handlers' parameters. requestID is a plain int,
-    /// as is ResultCode.
-    /// </summary>
-    [System.Runtime.InteropServices.ComVisible(false)]
-    public delegate void _ITAPIExEvents_OnSetupTransferExCompleteEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ITAPILine Line, int ResultCode, int requestID);
-    
-    /// <summary>
-    /// endtime and Duration are plain ints. Their unit is not fixed by this signature, so treat
-    /// them consistently with starttime in OnSilenceStart.
-    /// </summary>
-    [System.Runtime.InteropServices.ComVisible(false)]
-    public delegate void _ITAPIExEvents_OnSilenceEndEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ITAPICall m_Call, int endtime, int Duration);
-    
-    [System.Runtime.InteropServices.ComVisible(false)]
-    public delegate void _ITAPIExEvents_OnSilenceEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ITAPICall m_Call);
-    
-    [System.Runtime.InteropServices.ComVisible(false)]
-    public delegate void _ITAPIExEvents_OnSilenceStartEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ITAPICall m_Call, int starttime);
-    
-    [System.Runtime.InteropServices.ComVisible(false)]
-    public delegate void _ITAPIExEvents_OnSpeakStateEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ITAPICall m_Call, [System.Runtime.InteropServices.ComAliasName("TAPIEXLib.TTS_SPEAK_STATE")] TTS_SPEAK_STATE NewState);
-    
-    [System.Runtime.InteropServices.ComVisible(false)]
-    public delegate void _ITAPIExEvents_OnSpecialInfoEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ITAPICall m_Call, [System.Runtime.InteropServices.ComAliasName("TAPIEXLib.LINESPECIALINFO")] LINESPECIALINFO InfoMode);
-    
-    /// <summary>
-    /// sResult is a BSTR that comes with the SR_EVENT_TYPE code, so read its meaning per event
-    /// type.
-    /// </summary>
-    [System.Runtime.InteropServices.ComVisible(false)]
-    public delegate void _ITAPIExEvents_OnSpeechRecognitionEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ITAPICall m_Call, [System.Runtime.InteropServices.ComAliasName("TAPIEXLib.SR_EVENT_TYPE")] SR_EVENT_TYPE iEvent, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sResult);
-    
-    /// <summary>
-    /// RecvChar is passed as an int, not a char, so convert it explicitly if a character is needed.
-    /// </summary>
-    [System.Runtime.InteropServices.ComVisible(false)]
-    public delegate void _ITAPIExEvents_OnTTYDetectionEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ITAPICall m_Call, int RecvChar);
-    
-    [System.Runtime.InteropServices.ComVisible(false)]
-    public delegate void _ITAPIExEvents_OnToneDetectedEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ITAPICall m_Call, int AppSpecific);
-    
-    [System.Runtime.InteropServices.ComVisible(false)]
-    public delegate void _ITAPIExEvents_OnWaveInBufferEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ITAPICall m_Call);
-    
-    /// <summary>
-    /// BufferSize is a signed int, so treat negative values as invalid before using it as a length.
-    /// </summary>
-    [System.Runtime.InteropServices.ComVisible(false)]
-    public delegate void _ITAPIExEvents_OnWaveOutBufferEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ITAPICall m_Call, int BufferSize);
-    
     /// <summary>
     /// Each member is a distinct power of two, so values can be ORed together. The enum has no
     /// Flags attribute, so ToString on a combination prints the number rather than the member
@@ -1004,5 +882,354 @@ namespace TAPIEXLib
         ADDRCAPFLAGS_CONFDROP = 2097152,
         
         ADDRCAPFLAGS_PICKUPCALLWAIT = 4194304,
+    }
+
+    public enum __MIDL___MIDL_itf_TAPIEx_0000_0030
+    {
+        ERR_ALLOCATED = -2147483647,
+        ERR_BADDEVICEID = -2147483646,
+        ERR_BEARERMODEUNAVAIL = -2147483645,
+        ERR_CALLUNAVAIL = -2147483643,
+        ERR_COMPLETIONOVERRUN = -2147483642,
+        ERR_CONFERENCEFULL = -2147483641,
+        ERR_DIALBILLING = -2147483640,
+        ERR_DIALDIALTONE = -2147483639,
+        ERR_DIALPROMPT = -2147483638,
+        ERR_DIALQUIET = -2147483637,
+        ERR_INCOMPATIBLEAPIVERSION = -2147483636,
+        ERR_INCOMPATIBLEEXTVERSION = -2147483635,
+        ERR_INIFILECORRUPT = -2147483634,
+        ERR_INUSE = -2147483633,
+        ERR_INVALADDRESS = -2147483632,
+        ERR_INVALADDRESSID = -2147483631,
+        ERR_INVALADDRESSMODE = -2147483630,
+        ERR_INVALADDRESSSTATE = -2147483629,
+        ERR_INVALAPPHANDLE = -2147483628,
+        ERR_INVALAPPNAME = -2147483627,
+        ERR_INVALBEARERMODE = -2147483626,
+        ERR_INVALCALLCOMPLMODE = -2147483625,
+        ERR_INVALCALLHANDLE = -2147483624,
+        ERR_INVALCALLPARAMS = -2147483623,
+        ERR_INVALCALLPRIVILEGE = -2147483622,
+        ERR_INVALCALLSELECT = -2147483621,
+        ERR_INVALCALLSTATE = -2147483620,
+        ERR_INVALCALLSTATELIST = -2147483619,
+        ERR_INVALCARD = -2147483618,
+        ERR_INVALCOMPLETIONID = -2147483617,
+        ERR_INVALCONFCALLHANDLE = -2147483616,
+        ERR_INVALCONSULTCALLHANDLE = -2147483615,
+        ERR_INVALCOUNTRYCODE = -2147483614,
+        ERR_INVALDEVICECLASS = -2147483613,
+        ERR_INVALDEVICEHANDLE = -2147483612,
+        ERR_INVALDIALPARAMS = -2147483611,
+        ERR_INVALDIGITLIST = -2147483610,
+        ERR_INVALDIGITMODE = -2147483609,
+        ERR_INVALDIGITS = -2147483608,
+        ERR_INVALEXTVERSION = -2147483607,
+        ERR_INVALGROUPID = -2147483606,
+        ERR_INVALLINEHANDLE = -2147483605,
+        ERR_INVALLINESTATE = -2147483604,
+        ERR_INVALLOCATION = -2147483603,
+        ERR_INVALMEDIALIST = -2147483602,
+        ERR_INVALMEDIAMODE = -2147483601,
+        ERR_INVALMESSAGEID = -2147483600,
+        ERR_INVALPARAM = -2147483598,
+        ERR_INVALPARKID = -2147483597,
+        ERR_INVALPARKMODE = -2147483596,
+        ERR_INVALPOINTER = -2147483595,
+        ERR_INVALPRIVSELECT = -2147483594,
+        ERR_INVALRATE = -2147483593,
+        ERR_INVALREQUESTMODE = -2147483592,
+        ERR_INVALTERMINALID = -2147483591,
+        ERR_INVALTERMINALMODE = -2147483590,
+        ERR_INVALTIMEOUT = -2147483589,
+        ERR_INVALTONE = -2147483588,
+        ERR_INVALTONELIST = -2147483587,
+        ERR_INVALTONEMODE = -2147483586,
+        ERR_INVALTRANSFERMODE = -2147483585,
+        ERR_LINEMAPPERFAILED = -2147483584,
+        ERR_NOCONFERENCE = -2147483583,
+        ERR_NODEVICE = -2147483582,
+        ERR_NODRIVER = -2147483581,
+        ERR_NOMEM = -2147483580,
+        ERR_NOREQUEST = -2147483579,
+        ERR_NOTOWNER = -2147483578,
+        ERR_NOTREGISTERED = -2147483577,
+        ERR_OPERATIONFAILED = -2147483576,
+        ERR_OPERATIONUNAVAIL = -2147483575,
+        ERR_RATEUNAVAIL = -2147483574,
+        ERR_RESOURCEUNAVAIL = -2147483573,
+        ERR_REQUESTOVERRUN = -2147483572,
+        ERR_STRUCTURETOOSMALL = -2147483571,
+        ERR_TARGETNOTFOUND = -2147483570,
+        ERR_TARGETSELF = -2147483569,
+        ERR_UNINITIALIZED = -2147483568,
+        ERR_USERUSERINFOTOOBIG = -2147483567,
+        ERR_REINIT = -2147483566,
+        ERR_ADDRESSBLOCKED = -2147483565,
+        ERR_BILLINGREJECTED = -2147483564,
+        ERR_INVALFEATURE = -2147483563,
+        ERR_NOMULTIPLEINSTANCE = -2147483562,
+        ERR_INVALAGENTID = -2147483561,
+        ERR_INVALAGENTGROUP = -2147483560,
+        ERR_INVALPASSWORD = -2147483559,
+        ERR_INVALAGENTSTATE = -2147483558,
+        ERR_INVALAGENTACTIVITY = -2147483557,
+        ERR_DIALVOICEDETECT = -2147483556,
+        ERR_USERCANCELLED = -2147483555,
+        ERR_INVALADDRESSTYPE = -2147483554,
+        ERR_INVALAGENTSESSIONSTATE = -2147483553,
+        ERR_DISCONNECTED = -2147483552,
+        ERR_SERVICE_NOT_RUNNING = -2147483551,
+    }
+
+    public enum __MIDL___MIDL_itf_TAPIEx_0000_0031
+    {
+        PHONEDEVCAPGAIN = 1,
+        PHONEDEVCAPHOOKSWITCH = 2,
+        PHONEDEVCAPVOLUME = 4,
+    }
+
+    public enum __MIDL___MIDL_itf_TAPIEx_0000_0032
+    {
+        TRANSFERMODE_CONFERENCE = 2,
+        TRANSFERMODE_TRANSFER = 1,
+    }
+
+    public enum __MIDL___MIDL_itf_TAPIEx_0000_0033
+    {
+        DEVSTATUSFLAGS_CONNECTED = 1,
+        DEVSTATUSFLAGS_INSERVICE = 4,
+        DEVSTATUSFLAGS_LOCKED = 8,
+        DEVSTATUSFLAGS_MSGWAIT = 2,
+    }
+
+    public enum __MIDL___MIDL_itf_TAPIEx_0000_0034
+    {
+        CALLPRIVILEGE_NONE = 1,
+        CALLPRIVILEGE_MONITOR = 2,
+        CALLPRIVILEGE_OWNER = 4,
+    }
+
+    public enum __MIDL___MIDL_itf_TAPIEx_0000_0035
+    {
+        FEATURE_DEVSPECIFIC = 1,
+        FEATURE_DEVSPECIFICFEAT = 2,
+        FEATURE_FORWARD = 4,
+        FEATURE_MAKECALL = 8,
+        FEATURE_SETMEDIACONTROL = 16,
+        FEATURE_SETTERMINAL = 32,
+        FEATURE_SETDEVSTATUS = 64,
+        FEATURE_FORWARDFWD = 128,
+        FEATURE_FORWARDDND = 256,
+    }
+
+    public enum __MIDL___MIDL_itf_TAPIEx_0000_0036
+    {
+        BEARERMODE_VOICE = 1,
+        BEARERMODE_SPEECH = 2,
+        BEARERMODE_MULTIUSE = 4,
+        BEARERMODE_DATA = 8,
+        BEARERMODE_ALTSPEECHDATA = 16,
+        BEARERMODE_NONCALLSIGNALING = 32,
+        BEARERMODE_PASSTHROUGH = 64,
+        BEARERMODE_RESTRICTEDDATA = 128,
+    }
+
+    public enum __MIDL___MIDL_itf_TAPIEx_0000_0037
+    {
+        ADDRFEATURE_FORWARD = 1,
+        ADDRFEATURE_MAKECALL = 2,
+        ADDRFEATURE_PICKUP = 4,
+        ADDRFEATURE_SETMEDIACONTROL = 8,
+        ADDRFEATURE_SETTERMINAL = 16,
+        ADDRFEATURE_SETUPCONF = 32,
+        ADDRFEATURE_UNCOMPLETECALL = 64,
+        ADDRFEATURE_UNPARK = 128,
+        ADDRFEATURE_PICKUPHELD = 256,
+        ADDRFEATURE_PICKUPGROUP = 512,
+        ADDRFEATURE_PICKUPDIRECT = 1024,
+        ADDRFEATURE_PICKUPWAITING = 2048,
+        ADDRFEATURE_FORWARDFWD = 4096,
+        ADDRFEATURE_FORWARDDND = 8192,
+    }
+
+    public enum __MIDL___MIDL_itf_TAPIEx_0000_0038
+    {
+        DISCONNECTMODE_NORMAL = 1,
+        DISCONNECTMODE_UNKNOWN = 2,
+        DISCONNECTMODE_REJECT = 4,
+        DISCONNECTMODE_PICKUP = 8,
+        DISCONNECTMODE_FORWARDED = 16,
+        DISCONNECTMODE_BUSY = 32,
+        DISCONNECTMODE_NOANSWER = 64,
+        DISCONNECTMODE_BADADDRESS = 128,
+        DISCONNECTMODE_UNREACHABLE = 256,
+        DISCONNECTMODE_CONGESTION = 512,
+        DISCONNECTMODE_INCOMPATIBLE = 1024,
+        DISCONNECTMODE_UNAVAIL = 2048,
+        DISCONNECTMODE_NODIALTONE = 4096,
+        DISCONNECTMODE_NUMBERCHANGED = 8192,
+        DISCONNECTMODE_OUTOFORDER = 16384,
+        DISCONNECTMODE_TEMPFAILURE = 32768,
+        DISCONNECTMODE_QOSUNAVAIL = 65536,
+        DISCONNECTMODE_BLOCKED = 131072,
+        DISCONNECTMODE_DONOTDISTURB = 262144,
+        DISCONNECTMODE_CANCELLED = 524288,
+    }
+
+    public enum __MIDL___MIDL_itf_TAPIEx_0000_0039
+    {
+        OFFERINGMODE_ACTIVE = 1,
+        OFFERINGMODE_INACTIVE = 2,
+    }
+
+    public enum __MIDL___MIDL_itf_TAPIEx_0000_0040
+    {
+        DIALTONEMODE_NORMAL = 1,
+        DIALTONEMODE_SPECIAL = 2,
+        DIALTONEMODE_INTERNAL = 4,
+        DIALTONEMODE_EXTERNAL = 8,
+        DIALTONEMODE_UNKNOWN = 16,
+        DIALTONEMODE_UNAVAIL = 32,
+    }
+
+    public enum __MIDL___MIDL_itf_TAPIEx_0000_0041
+    {
+        CONNECTEDMODE_ACTIVE = 1,
+        CONNECTEDMODE_INACTIVE = 2,
+        CONNECTEDMODE_ACTIVEHELD = 4,
+        CONNECTEDMODE_INACTIVEHELD = 8,
+        CONNECTEDMODE_CONFIRMED = 16,
+    }
+
+    public enum __MIDL___MIDL_itf_TAPIEx_0000_0042
+    {
+        BUSYMODE_STATION = 1,
+        BUSYMODE_TRUNK = 2,
+        BUSYMODE_UNKNOWN = 4,
+        BUSYMODE_UNAVAIL = 8,
+    }
+
+    public enum __MIDL___MIDL_itf_TAPIEx_0000_0043
+    {
+        LINE_FEATURE_DEVSPECIFIC = 1,
+        LINE_FEATURE_DEVSPECIFICFEAT = 2,
+        LINE_FEATURE_FORWARD = 4,
+        LINE_FEATURE_MAKECALL = 8,
+        LINE_FEATURE_SETMEDIACONTROL = 16,
+        LINE_FEATURE_SETTERMINAL = 32,
+        LINE_FEATURE_SETDEVSTATUS = 64,
+        LINE_FEATURE_FORWARDFWD = 128,
+        LINE_FEATURE_FORWARDDND = 256,
+    }
+
+    public enum __MIDL___MIDL_itf_TAPIEx_0000_0044
+    {
+        DIGITMODE_DTMF = 2,
+        DIGITMODE_DTMFEND = 4,
+        DIGITMODE_PULSE = 1,
+        DIGITMODE_MF = 5,
+    }
+
+    public enum __MIDL___MIDL_itf_TAPIEx_0000_0045
+    {
+        FORWARDMODE_UNCOND = 1,
+        FORWARDMODE_UNCONDINTERNAL = 2,
+        FORWARDMODE_UNCONDEXTERNAL = 4,
+        FORWARDMODE_UNCONDSPECIFIC = 8,
+        FORWARDMODE_BUSY = 16,
+        FORWARDMODE_BUSYINTERNAL = 32,
+        FORWARDMODE_BUSYEXTERNAL = 64,
+        FORWARDMODE_BUSYSPECIFIC = 128,
+        FORWARDMODE_NOANSW = 256,
+        FORWARDMODE_NOANSWINTERNAL = 512,
+        FORWARDMODE_NOANSWEXTERNAL = 1024,
+        FORWARDMODE_NOANSWSPECIFIC = 2048,
+        FORWARDMODE_BUSYNA = 4096,
+        FORWARDMODE_BUSYNAINTERNAL = 8192,
+        FORWARDMODE_BUSYNAEXTERNAL = 16384,
+        FORWARDMODE_BUSYNASPECIFIC = 32768,
+        FORWARDMODE_UNKNOWN = 65536,
+        FORWARDMODE_UNAVAIL = 131072,
+    }
+
+    public enum __MIDL___MIDL_itf_TAPIEx_0000_0046
+    {
+        CALLSTATE_IDLE = 1,
+        CALLSTATE_OFFERING = 2,
+        CALLSTATE_ACCEPTED = 4,
+        CALLSTATE_DIALTONE = 8,
+        CALLSTATE_DIALING = 16,
+        CALLSTATE_RINGBACK = 32,
+        CALLSTATE_BUSY = 64,
+        CALLSTATE_SPECIALINFO = 128,
+        CALLSTATE_CONNECTED = 256,
+        CALLSTATE_PROCEEDING = 512,
+        CALLSTATE_ONHOLD = 1024,
+        CALLSTATE_CONFERENCED = 2048,
+        CALLSTATE_ONHOLDPENDCONF = 4096,
+        CALLSTATE_ONHOLDPENDTRANSFER = 8192,
+        CALLSTATE_DISCONNECTED = 16384,
+        CALLSTATE_UNKNOWN = 32768,
+    }
+
+    public enum __MIDL___MIDL_itf_TAPIEx_0000_0047
+    {
+        TTM_RINGBACK = 2,
+        TTM_BUSY = 4,
+        TTM_BEEP = 8,
+        TTM_BILLING = 16,
+    }
+
+    public enum __MIDL___MIDL_itf_TAPIEx_0000_0048
+    {
+        MS_SAPI4 = 0,
+        MS_SAPI5 = 1,
+    }
+
+    public enum __MIDL___MIDL_itf_TAPIEx_0000_0049
+    {
+        EVAL_ENTERPRISE = 0,
+        EVAL_PROFESSIONAL = 1,
+        EVAL_STANDARD = 2,
+        EVAL_LITE = 3,
+    }
+
+    public enum __MIDL___MIDL_itf_TAPIEx_0000_0050
+    {
+        BR_45_45_Baud = 0,
+        BR_50_Baud = 1,
+        BR_56_92_Baud = 2,
+        BR_74_20_Baud = 3,
+        BR_100_Baud = 4,
+        BR_110_Baud = 5,
+    }
+
+    public enum __MIDL___MIDL_itf_TAPIEx_0000_0051
+    {
+        BUTTONMODE_DUMMY = 1,
+        BUTTONMODE_CALL = 2,
+        BUTTONMODE_FEATURE = 4,
+        BUTTONMODE_KEYPAD = 8,
+        BUTTONMODE_LOCAL = 16,
+        BUTTONMODE_DISPLAY = 32,
+    }
+
+    public enum __MIDL___MIDL_itf_TAPIEx_0000_0052
+    {
+        BUTTONSTATE_UP = 1,
+        BUTTONSTATE_DOWN = 2,
+        BUTTONSTATE_UNKNOWN = 4,
+        BUTTONSTATE_UNAVAIL = 8,
+    }
+
+    public enum log_level_t
+    {
+        LOG_TRACE = 0,
+        LOG_DEBUG = 1,
+        LOG_INFO = 2,
+        LOG_WARN = 3,
+        LOG_ERROR = 4,
     }
 }

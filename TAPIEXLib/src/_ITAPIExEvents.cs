@@ -264,4 +264,123 @@ namespace TAPIEXLib
 
     [ComVisible(false)]
     public delegate void _ITAPIExEvents_OnLineDynamicCreateEventHandler([In, MarshalAs(UnmanagedType.Interface)] ITAPILine m_Line);
+
+    /// <summary>
+    /// ComVisible(false) keeps this delegate out of any type library exported from this assembly.
+    /// The other event delegates here are marked the same way.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _ITAPIExEvents_OnLineDynamicRemoveEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ITAPILine m_Line);
+    
+    /// <summary>
+    /// Both arguments are plain ints. iRequstID is spelt as declared and must be kept that way by
+    /// anything that refers to the parameter by name.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _ITAPIExEvents_OnLineReplyEventHandler(int iRequstID, int iStatus);
+    
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _ITAPIExEvents_OnMonitorMediaEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ITAPICall m_Call, [System.Runtime.InteropServices.ComAliasName("TAPIEXLib.LINEMEDIAMODE")] LINEMEDIAMODE MediaMode);
+    
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _ITAPIExEvents_OnNewCallEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ITAPICall m_Call);
+    
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _ITAPIExEvents_OnOfferingEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ITAPICall m_Call, [System.Runtime.InteropServices.ComAliasName("TAPIEXLib.LINEOFFERINGMODE")] LINEOFFERINGMODE OfferingMode);
+    
+    /// <summary>
+    /// ButtonLampID is a plain int index. Mode and State arrive as the aliased enums
+    /// PHONEBUTTONMODE and PHONEBUTTONSTATE, not as raw ints.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _ITAPIExEvents_OnPhoneButtonEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ITAPIPhone m_Phone, int ButtonLampID, [System.Runtime.InteropServices.ComAliasName("TAPIEXLib.PHONEBUTTONMODE")] PHONEBUTTONMODE Mode, [System.Runtime.InteropServices.ComAliasName("TAPIEXLib.PHONEBUTTONSTATE")] PHONEBUTTONSTATE State);
+    
+    /// <summary>
+    /// The three parameters are 32-bit ints. They are passed through with no typed meaning in this
+    /// signature.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _ITAPIExEvents_OnPhoneDevSpecificEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ITAPIPhone m_Phone, int lParam1, int lParam2, int lParam3);
+    
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _ITAPIExEvents_OnPhoneDynamicCreateEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ITAPIPhone m_Phone);
+    
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _ITAPIExEvents_OnPhoneDynamicRemoveEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ITAPIPhone m_Phone);
+    
+    /// <summary>
+    /// The parameter PHONESTATE has the same name as its type. Inside a handler the name refers to
+    /// the parameter, so qualify the type if the enum itself is needed.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _ITAPIExEvents_OnPhoneStateChangedEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ITAPIPhone m_Phone, [System.Runtime.InteropServices.ComAliasName("TAPIEXLib.PHONESTATE")] PHONESTATE PHONESTATE, int StateDetails);
+    
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _ITAPIExEvents_OnPlayBackCompleteEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ITAPICall m_Call);
+    
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _ITAPIExEvents_OnRecordCompleteEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ITAPICall m_Call);
+    
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _ITAPIExEvents_OnRecordTimeOutEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ITAPICall m_Call);
+    
+    /// <summary>
+    /// All four strings are marshalled as BSTRs. Each may arrive empty, so check it before use.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _ITAPIExEvents_OnRequestMakeCallEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string DestAddress, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string AppName, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string CalledParty, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Comment);
+    
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _ITAPIExEvents_OnRingEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ITAPICall m_Call, int RingCount);
+    
+    /// <summary>
+    /// Line here has no m_ prefix, unlike the other handlers' parameters. requestID is a plain int,
+    /// as is ResultCode.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _ITAPIExEvents_OnSetupTransferExCompleteEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ITAPILine Line, int ResultCode, int requestID);
+    
+    /// <summary>
+    /// endtime and Duration are plain ints. Their unit is not fixed by this signature, so treat
+    /// them consistently with starttime in OnSilenceStart.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _ITAPIExEvents_OnSilenceEndEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ITAPICall m_Call, int endtime, int Duration);
+    
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _ITAPIExEvents_OnSilenceEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ITAPICall m_Call);
+    
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _ITAPIExEvents_OnSilenceStartEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ITAPICall m_Call, int starttime);
+    
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _ITAPIExEvents_OnSpeakStateEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ITAPICall m_Call, [System.Runtime.InteropServices.ComAliasName("TAPIEXLib.TTS_SPEAK_STATE")] TTS_SPEAK_STATE NewState);
+    
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _ITAPIExEvents_OnSpecialInfoEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ITAPICall m_Call, [System.Runtime.InteropServices.ComAliasName("TAPIEXLib.LINESPECIALINFO")] LINESPECIALINFO InfoMode);
+    
+    /// <summary>
+    /// sResult is a BSTR that comes with the SR_EVENT_TYPE code, so read its meaning per event
+    /// type.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _ITAPIExEvents_OnSpeechRecognitionEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ITAPICall m_Call, [System.Runtime.InteropServices.ComAliasName("TAPIEXLib.SR_EVENT_TYPE")] SR_EVENT_TYPE iEvent, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sResult);
+    
+    /// <summary>
+    /// RecvChar is passed as an int, not a char, so convert it explicitly if a character is needed.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _ITAPIExEvents_OnTTYDetectionEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ITAPICall m_Call, int RecvChar);
+    
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _ITAPIExEvents_OnToneDetectedEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ITAPICall m_Call, int AppSpecific);
+    
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _ITAPIExEvents_OnWaveInBufferEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ITAPICall m_Call);
+    
+    /// <summary>
+    /// BufferSize is a signed int, so treat negative values as invalid before using it as a length.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _ITAPIExEvents_OnWaveOutBufferEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ITAPICall m_Call, int BufferSize);
 }
