@@ -5,12 +5,12 @@ using System.Runtime.InteropServices;
 namespace TAPIEXLib
 {
     /// <summary>
-    /// Read-only view of one line's capabilities, exposed through a dual COM interface. TypeLibType
-    /// 4160 marks it dual and dispatchable, so late-bound callers reach members by DispId, and
+    /// Read-only view of one line's capabilities, exposed through a dual COM interface. Late-bound
+    /// callers reach members by DispId, and
     /// those numbers must not change.
     /// </summary>
     [Guid("6ECD465F-DD96-4DBE-A844-E71237881C19")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface ILineCaps
     {

@@ -12,7 +12,7 @@ namespace TAPIEXLib
     /// </summary>
     [DefaultMember("Item")]
     [Guid("204BCB3B-BE67-49E7-B1B4-8E1453F05241")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface ILineGroup : IEnumerable
     {
@@ -30,7 +30,7 @@ namespace TAPIEXLib
         /// IEnumVARIANT into a managed IEnumerator, so foreach works directly.
         /// </summary>
         [DispId(-4)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();

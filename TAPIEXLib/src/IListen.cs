@@ -9,7 +9,7 @@ namespace TAPIEXLib
     /// bool rather than by throwing.
     /// </summary>
     [Guid("6FBF91C3-DD1C-4CF7-8B19-E7AB74ACB3D3")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface IListen
     {

@@ -9,7 +9,7 @@ namespace TAPIEXLib
     /// this interface.
     /// </summary>
     [Guid("32B1E82B-FC6B-4D74-9FA9-B3DA772CAD4D")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface ILocationInfo
     {
@@ -111,7 +111,7 @@ namespace TAPIEXLib
         }
 
         /// <summary>
-        /// TypeLibFunc 64 hides this getter from browsers. It still binds under DispId 12 and sits
+        /// FHidden hides this getter from browsers. It still binds under DispId 12 and sits
         /// alongside LocationName.
         /// </summary>
         [DispId(12)]
@@ -119,7 +119,7 @@ namespace TAPIEXLib
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(12)]
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
         }

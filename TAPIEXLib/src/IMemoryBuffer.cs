@@ -8,7 +8,7 @@ namespace TAPIEXLib
     /// Named memory buffer. Its contents come from Init, LoadNewFile or the owning collection.
     /// </summary>
     [Guid("DF1AA72F-D2FD-4C42-B0FF-2D297184F439")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface IMemoryBuffer
     {

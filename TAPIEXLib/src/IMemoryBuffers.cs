@@ -12,7 +12,7 @@ namespace TAPIEXLib
     /// </summary>
     [DefaultMember("Item")]
     [Guid("5FCB22FC-D663-41BE-BADC-502F185AD8FE")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface IMemoryBuffers : IEnumerable
     {
@@ -22,7 +22,7 @@ namespace TAPIEXLib
         IMemoryBuffer Item([In][MarshalAs(UnmanagedType.Struct)] object Index);
 
         [DispId(-4)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();

@@ -7,7 +7,7 @@ namespace TAPIEXLib {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("CB479DC4-6474-4820-BC04-990D2A249BDA")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface ITAPIAddress {
         
         [System.Runtime.InteropServices.DispIdAttribute(1)]

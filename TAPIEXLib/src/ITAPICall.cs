@@ -5,12 +5,12 @@ namespace TAPIEXLib
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// This is a dual COM interface: TypeLibType 0x1040 combines the dual and dispatchable flags.
+    /// This is a dual COM interface.
     /// Because of ComImport, the runtime binds each member to a vtable slot by its position in this
     /// declaration, not by its DispId. Keep every member in its current order, even where the
     /// DispIds run out of sequence, or calls will reach the wrong native method.
     /// </summary>
-    [ComImport, Guid("6FBF91C3-DD1C-4CF7-8B19-E7AB74ACB3D7"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("6FBF91C3-DD1C-4CF7-8B19-E7AB74ACB3D7"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ITAPICall
     {
         /// <summary>
@@ -237,10 +237,10 @@ namespace TAPIEXLib
         [DispId(100)]
         float MonitorTonesEx_NoiseThreshold { [MethodImpl(MethodImplOptions.InternalCall), DispId(100)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(100)] [param: In] set; }
         /// <summary>
-        /// TypeLibFunc 0x40 marks the member as hidden in the type library, which keeps it out of
+        /// FHidden marks the member as hidden in the type library, which keeps it out of
         /// browsers but still lets it be called.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0x65)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x65)]
         int InternalMsg(int iMsg, int wparam, int lparam);
         /// <summary>
         /// Marshalled as a raw IUnknown rather than a typed interface. Callers must cast or query
@@ -260,7 +260,7 @@ namespace TAPIEXLib
         /// Only the getter carries the hidden flag, so the property itself stays visible.
         /// </summary>
         [DispId(0x69)]
-        string DeviceName { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x69), TypeLibFunc((short) 0x40)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        string DeviceName { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x69), TypeLibFunc(TypeLibFuncFlags.FHidden)] [return: MarshalAs(UnmanagedType.BStr)] get; }
         [DispId(0x6a)]
         int StateMode { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6a)] get; }
         /// <summary>

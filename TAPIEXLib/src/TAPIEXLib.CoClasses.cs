@@ -33,28 +33,28 @@ namespace TAPIEXLib
     /// </summary>
     [ComImport]
     [Guid("C5C6E92F-3461-41B2-91CF-ED252BB59FC3")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ITAPIPhone
     {
     }
 
     [ComImport]
     [Guid("CF79B14E-5754-41FC-B639-D5888CEDE172")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ForwardEntry
     {
     }
 
     [ComImport]
     [Guid("6CD09302-064C-4517-AF5D-4ECCC7AA6E15")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ITTSEngineModeInfo
     {
     }
 
     [ComImport]
     [Guid("F0C52F2B-850D-44D3-9847-59BE5F1E88FD")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IWaveAnalysis
     {
     }

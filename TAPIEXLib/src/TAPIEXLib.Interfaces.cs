@@ -7,12 +7,12 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 /// <summary>
-/// TypeLibType 0x1040 marks these as dual, dispatch-capable interfaces. Members are matched by
+/// These are dual, dispatch-capable interfaces. Members are matched by
 /// DispId, so the DispId values must stay exactly as declared even where the declaration order
 /// differs.
 /// </summary>
 [Guid("5FE992C1-766B-4FE8-8926-3C03535EF5A5")]
-[TypeLibType((short)0x1040)]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 [DefaultMember("Item")]
 [ComImport]
 public interface ITAPICalls : IEnumerable
@@ -46,12 +46,12 @@ public interface ITAPICalls : IEnumerable
     [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
     [DispId(-4)]
     [MethodImpl(MethodImplOptions.InternalCall)]
-    [TypeLibFunc((short)1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     new IEnumerator GetEnumerator();
 }
 
 [Guid("A60E8CD0-E5EE-44C1-9B6A-CE6E009FCB26")]
-[TypeLibType((short)0x1040)]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 [ComImport]
 public interface ITAPIEx
 {
@@ -135,16 +135,16 @@ public interface ITAPIEx
     void DoEvents();
 
     /// <summary>
-    /// TypeLibFunc 64 marks this function as hidden in the type library. It still binds normally by
+    /// FHidden marks this function as hidden in the type library. It still binds normally by
     /// DispId 57.
     /// </summary>
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(57)]
-    [TypeLibFunc((short)64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     void WaveRemoveDTMFs([MarshalAs(UnmanagedType.BStr)] string InputWaveFile, [MarshalAs(UnmanagedType.BStr)] string OutWaveFile);
 }
 
-[TypeLibType((short)0x1040)]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 [Guid("6ECD465F-DD96-4DBE-A844-E71237881C1B")]
 [ComImport]
 public interface ITAPILine
@@ -393,7 +393,7 @@ public interface ITAPILine
     }
 }
 
-[TypeLibType((short)0x1040)]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 [DefaultMember("Item")]
 [Guid("EB05E9A5-1C49-4517-B52C-BE40D727FD6E")]
 [ComImport]
@@ -421,7 +421,7 @@ public interface ITAPILines : IEnumerable
     /// of lines it yields is whatever the COM object exposes when enumeration starts.
     /// </summary>
     [MethodImpl(MethodImplOptions.InternalCall)]
-    [TypeLibFunc((short)1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     [DispId(-4)]
     [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
     new IEnumerator GetEnumerator();

@@ -3,14 +3,13 @@ namespace TAPIEXLib {
     
     
     /// <summary>
-    /// TypeLibType 4096 is TypeLibTypeFlags.FDispatchable, and InterfaceType 2 is
-    /// ComInterfaceType.InterfaceIsIDispatch. The control therefore raises these events through
+    /// The interface is dispatch only, so the control raises these events through
     /// IDispatch.Invoke, matched by DispId rather than by method order. Reordering the members is
     /// harmless, but changing a DispId breaks delivery of that event.
     /// </summary>
-    [TypeLibType(((short)(4096)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [GuidAttribute("D5A4F9B6-6C5C-4943-8D78-A3173675FD37")]
-    [InterfaceTypeAttribute(((short)(2)))]
+    [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
     [ComImport()]
     public interface _ILineGroupEvents {
         
@@ -91,10 +90,10 @@ namespace TAPIEXLib {
         void OnOffering([MarshalAs(UnmanagedType.Interface)] ITAPICall m_Call, [ComAliasName("TAPIEXLib.LINEOFFERINGMODE")] LINEOFFERINGMODE OfferingMode);
         
         /// <summary>
-        /// TypeLibFunc 64 is TypeLibFuncFlags.FHidden. The event is hidden from type-library
+        /// The event is hidden from type-library
         /// browsers but still dispatched by DispId 23 like the others.
         /// </summary>
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(23)]
         void OnRecordTimeOut([MarshalAs(UnmanagedType.Interface)] ITAPICall m_Call);
         

@@ -103,11 +103,11 @@ namespace TAPIEXLib
         [DispId(0x12)]
         void OnNewCall([In, MarshalAs(UnmanagedType.Interface)] ITAPICall m_Call);
         /// <summary>
-        /// TypeLibFunc(0x40) is the FHidden flag, so type-library browsers hide this event. The
+        /// FHidden makes type-library browsers hide this event. The
         /// event can still be raised and handled.
         /// </summary>
         [DispId(0x17)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void OnRecordTimeOut([In, MarshalAs(UnmanagedType.Interface)] ITAPICall m_Call);
         /// <summary>
         /// Silence is reported in three events: OnSilenceStart gives a start time, OnSilence marks
