@@ -67,69 +67,69 @@ namespace TAPIEXLib
         /// not caught here, so it propagates back through interop to the COM caller as a failed
         /// call.
         /// </summary>
-        public void OnRing(ITAPICall a, int b)
+        public void OnRing(ITAPICall call, int ringCount)
         {
             if (this.m_OnRingDelegate != null)
             {
                 // The call is synchronous. The COM event source waits on this thread until every
                 // attached handler returns, so a slow handler delays delivery of later events.
-                this.m_OnRingDelegate(a, b);
+                this.m_OnRingDelegate(call, ringCount);
                 // This return and the ones in the other methods change nothing, because the method
                 // ends right after the if block either way.
                 return;
             }
         }
 
-        public void OnDTMF(ITAPICall a, int b, TAPI_DIGITMODE c, int d)
+        public void OnDTMF(ITAPICall call, int digit, TAPI_DIGITMODE digitMode, int tickCount)
         {
             if (this.m_OnDTMFDelegate != null)
             {
-                this.m_OnDTMFDelegate(a, b, c, d);
+                this.m_OnDTMFDelegate(call, digit, digitMode, tickCount);
                 return;
             }
         }
 
-        public void OnDTMFTimeOut(ITAPICall a)
+        public void OnDTMFTimeOut(ITAPICall call)
         {
             if (this.m_OnDTMFTimeOutDelegate != null)
             {
-                this.m_OnDTMFTimeOutDelegate(a);
+                this.m_OnDTMFTimeOutDelegate(call);
                 return;
             }
         }
 
-        public void OnConnected(ITAPICall a, LINECONNECTEDMODE b)
+        public void OnConnected(ITAPICall call, LINECONNECTEDMODE connectedMode)
         {
             if (this.m_OnConnectedDelegate != null)
             {
-                this.m_OnConnectedDelegate(a, b);
+                this.m_OnConnectedDelegate(call, connectedMode);
                 return;
             }
         }
 
-        public void OnIdle(ITAPICall a)
+        public void OnIdle(ITAPICall call)
         {
             if (this.m_OnIdleDelegate != null)
             {
-                this.m_OnIdleDelegate(a);
+                this.m_OnIdleDelegate(call);
                 return;
             }
         }
 
-        public void OnDisConnected(ITAPICall a, LINEDISCONNECTMODE b)
+        public void OnDisConnected(ITAPICall call, LINEDISCONNECTMODE disconnectMode)
         {
             if (this.m_OnDisConnectedDelegate != null)
             {
-                this.m_OnDisConnectedDelegate(a, b);
+                this.m_OnDisConnectedDelegate(call, disconnectMode);
                 return;
             }
         }
 
-        public void OnCallStateChange(ITAPICall a, TAPI_CALLSTATE b)
+        public void OnCallStateChange(ITAPICall call, TAPI_CALLSTATE callState)
         {
             if (this.m_OnCallStateChangeDelegate != null)
             {
-                this.m_OnCallStateChangeDelegate(a, b);
+                this.m_OnCallStateChangeDelegate(call, callState);
                 return;
             }
         }
@@ -138,128 +138,128 @@ namespace TAPIEXLib
         /// Both strings are passed through as received, with no null or empty check. Handlers must
         /// cope with whatever the source supplies.
         /// </summary>
-        public void OnCallerID(ITAPICall a, string b, string c)
+        public void OnCallerID(ITAPICall call, string callerName, string callerNumber)
         {
             if (this.m_OnCallerIDDelegate != null)
             {
-                this.m_OnCallerIDDelegate(a, b, c);
+                this.m_OnCallerIDDelegate(call, callerName, callerNumber);
                 return;
             }
         }
 
-        public void OnHold(ITAPICall a)
+        public void OnHold(ITAPICall call)
         {
             if (this.m_OnHoldDelegate != null)
             {
-                this.m_OnHoldDelegate(a);
+                this.m_OnHoldDelegate(call);
                 return;
             }
         }
 
-        public void OnGenerateComplete(ITAPICall a, bool b)
+        public void OnGenerateComplete(ITAPICall call, bool completed)
         {
             if (this.m_OnGenerateCompleteDelegate != null)
             {
-                this.m_OnGenerateCompleteDelegate(a, b);
+                this.m_OnGenerateCompleteDelegate(call, completed);
                 return;
             }
         }
 
-        public void OnMonitorMedia(ITAPICall a, LINEMEDIAMODE b)
+        public void OnMonitorMedia(ITAPICall call, LINEMEDIAMODE mediaMode)
         {
             if (this.m_OnMonitorMediaDelegate != null)
             {
-                this.m_OnMonitorMediaDelegate(a, b);
+                this.m_OnMonitorMediaDelegate(call, mediaMode);
                 return;
             }
         }
 
-        public void OnPlayBackComplete(ITAPICall a)
+        public void OnPlayBackComplete(ITAPICall call)
         {
             if (this.m_OnPlayBackCompleteDelegate != null)
             {
-                this.m_OnPlayBackCompleteDelegate(a);
+                this.m_OnPlayBackCompleteDelegate(call);
                 return;
             }
         }
 
-        public void OnNewCall(ITAPICall a)
+        public void OnNewCall(ITAPICall call)
         {
             if (this.m_OnNewCallDelegate != null)
             {
-                this.m_OnNewCallDelegate(a);
+                this.m_OnNewCallDelegate(call);
                 return;
             }
         }
 
-        public void OnRecordComplete(ITAPICall a)
+        public void OnRecordComplete(ITAPICall call)
         {
             if (this.m_OnRecordCompleteDelegate != null)
             {
-                this.m_OnRecordCompleteDelegate(a);
+                this.m_OnRecordCompleteDelegate(call);
                 return;
             }
         }
 
-        public void OnBusy(ITAPICall a, LINEBUSYMODE b)
+        public void OnBusy(ITAPICall call, LINEBUSYMODE busyMode)
         {
             if (this.m_OnBusyDelegate != null)
             {
-                this.m_OnBusyDelegate(a, b);
+                this.m_OnBusyDelegate(call, busyMode);
                 return;
             }
         }
 
-        public void OnDialTone(ITAPICall a, LINEDIALTONEMODE b)
+        public void OnDialTone(ITAPICall call, LINEDIALTONEMODE dialToneMode)
         {
             if (this.m_OnDialToneDelegate != null)
             {
-                this.m_OnDialToneDelegate(a, b);
+                this.m_OnDialToneDelegate(call, dialToneMode);
                 return;
             }
         }
 
-        public void OnOffering(ITAPICall a, LINEOFFERINGMODE b)
+        public void OnOffering(ITAPICall call, LINEOFFERINGMODE offeringMode)
         {
             if (this.m_OnOfferingDelegate != null)
             {
-                this.m_OnOfferingDelegate(a, b);
+                this.m_OnOfferingDelegate(call, offeringMode);
                 return;
             }
         }
 
-        public void OnRecordTimeOut(ITAPICall a)
+        public void OnRecordTimeOut(ITAPICall call)
         {
             if (this.m_OnRecordTimeOutDelegate != null)
             {
-                this.m_OnRecordTimeOutDelegate(a);
+                this.m_OnRecordTimeOutDelegate(call);
                 return;
             }
         }
 
-        public void OnSpeakState(ITAPICall a, TTS_SPEAK_STATE b)
+        public void OnSpeakState(ITAPICall call, TTS_SPEAK_STATE speakState)
         {
             if (this.m_OnSpeakStateDelegate != null)
             {
-                this.m_OnSpeakStateDelegate(a, b);
+                this.m_OnSpeakStateDelegate(call, speakState);
                 return;
             }
         }
 
-        public void OnSpeechRecognition(ITAPICall a, SR_EVENT_TYPE b, string c)
+        public void OnSpeechRecognition(ITAPICall call, SR_EVENT_TYPE eventType, string text)
         {
             if (this.m_OnSpeechRecognitionDelegate != null)
             {
-                this.m_OnSpeechRecognitionDelegate(a, b, c);
+                this.m_OnSpeechRecognitionDelegate(call, eventType, text);
                 return;
             }
         }
 
-        public void OnCallInfoChanged(ITAPICall a, LINECALLINFOSTATE b)
+        public void OnCallInfoChanged(ITAPICall call, LINECALLINFOSTATE callInfoState)
         {
             if (this.m_OnCallInfoChangedDelegate != null)
             {
-                this.m_OnCallInfoChangedDelegate(a, b);
+                this.m_OnCallInfoChangedDelegate(call, callInfoState);
                 return;
             }
         }
@@ -269,11 +269,11 @@ namespace TAPIEXLib
         /// end-call events carry an ITAPILine rather than an ITAPICall. The address-state event
         /// carries an ITAPIAddress. Handlers get no call object for them.
         /// </summary>
-        public void OnSetupTransferExComplete(ITAPILine a, int b, int c)
+        public void OnSetupTransferExComplete(ITAPILine line, int resultCode, int requestId)
         {
             if (this.m_OnSetupTransferExCompleteDelegate != null)
             {
-                this.m_OnSetupTransferExCompleteDelegate(a, b, c);
+                this.m_OnSetupTransferExCompleteDelegate(line, resultCode, requestId);
                 return;
             }
         }
@@ -282,38 +282,38 @@ namespace TAPIEXLib
         /// The digit string and the termination value are delivered together in one callback, so a
         /// handler receives both at once.
         /// </summary>
-        public void OnGatherDigitsTerminated(ITAPICall a, string b, LINEGATHERTERM c)
+        public void OnGatherDigitsTerminated(ITAPICall call, string digits, LINEGATHERTERM termination)
         {
             if (this.m_OnGatherDigitsTerminatedDelegate != null)
             {
-                this.m_OnGatherDigitsTerminatedDelegate(a, b, c);
+                this.m_OnGatherDigitsTerminatedDelegate(call, digits, termination);
                 return;
             }
         }
 
-        public void OnSilence(ITAPICall a)
+        public void OnSilence(ITAPICall call)
         {
             if (this.m_OnSilenceDelegate != null)
             {
-                this.m_OnSilenceDelegate(a);
+                this.m_OnSilenceDelegate(call);
                 return;
             }
         }
 
-        public void OnWaveInBuffer(ITAPICall a)
+        public void OnWaveInBuffer(ITAPICall call)
         {
             if (this.m_OnWaveInBufferDelegate != null)
             {
-                this.m_OnWaveInBufferDelegate(a);
+                this.m_OnWaveInBufferDelegate(call);
                 return;
             }
         }
 
-        public void OnWaveOutBuffer(ITAPICall a, int b)
+        public void OnWaveOutBuffer(ITAPICall call, int bufferSize)
         {
             if (this.m_OnWaveOutBufferDelegate != null)
             {
-                this.m_OnWaveOutBufferDelegate(a, b);
+                this.m_OnWaveOutBufferDelegate(call, bufferSize);
                 return;
             }
         }
@@ -322,56 +322,56 @@ namespace TAPIEXLib
         /// Forwards both a call and a line along with three integers, without interpreting or
         /// checking any of them.
         /// </summary>
-        public void OnDevSpecific(ITAPICall a, ITAPILine b, int c, int d, int e)
+        public void OnDevSpecific(ITAPICall call, ITAPILine line, int param1, int param2, int param3)
         {
             if (this.m_OnDevSpecificDelegate != null)
             {
-                this.m_OnDevSpecificDelegate(a, b, c, d, e);
+                this.m_OnDevSpecificDelegate(call, line, param1, param2, param3);
                 return;
             }
         }
 
-        public void OnDevSpecificFeature(ITAPILine a, int b, int c, int d)
+        public void OnDevSpecificFeature(ITAPILine line, int param1, int param2, int param3)
         {
             if (this.m_OnDevSpecificFeatureDelegate != null)
             {
-                this.m_OnDevSpecificFeatureDelegate(a, b, c, d);
+                this.m_OnDevSpecificFeatureDelegate(line, param1, param2, param3);
                 return;
             }
         }
 
-        public void OnDataPassThrough(ITAPICall a, int b)
+        public void OnDataPassThrough(ITAPICall call, int bytesRead)
         {
             if (this.m_OnDataPassThroughDelegate != null)
             {
-                this.m_OnDataPassThroughDelegate(a, b);
+                this.m_OnDataPassThroughDelegate(call, bytesRead);
                 return;
             }
         }
 
-        public void OnDeviceStateChanged(ITAPILine a, LINEDEVSTATE b)
+        public void OnDeviceStateChanged(ITAPILine line, LINEDEVSTATE deviceState)
         {
             if (this.m_OnDeviceStateChangedDelegate != null)
             {
-                this.m_OnDeviceStateChangedDelegate(a, b);
+                this.m_OnDeviceStateChangedDelegate(line, deviceState);
                 return;
             }
         }
 
-        public void OnSilenceStart(ITAPICall a, int b)
+        public void OnSilenceStart(ITAPICall call, int startTime)
         {
             if (this.m_OnSilenceStartDelegate != null)
             {
-                this.m_OnSilenceStartDelegate(a, b);
+                this.m_OnSilenceStartDelegate(call, startTime);
                 return;
             }
         }
 
-        public void OnSilenceEnd(ITAPICall a, int b, int c)
+        public void OnSilenceEnd(ITAPICall call, int endTime, int duration)
         {
             if (this.m_OnSilenceEndDelegate != null)
             {
-                this.m_OnSilenceEndDelegate(a, b, c);
+                this.m_OnSilenceEndDelegate(call, endTime, duration);
                 return;
             }
         }
@@ -380,65 +380,65 @@ namespace TAPIEXLib
         /// The two doubles and two integers are forwarded untouched. No range or unit check is made
         /// at this layer.
         /// </summary>
-        public void OnFrequencyDetected(ITAPICall a, double b, double c, int d, int e)
+        public void OnFrequencyDetected(ITAPICall call, double frequency1, double frequency2, int startTime, int duration)
         {
             if (this.m_OnFrequencyDetectedDelegate != null)
             {
-                this.m_OnFrequencyDetectedDelegate(a, b, c, d, e);
+                this.m_OnFrequencyDetectedDelegate(call, frequency1, frequency2, startTime, duration);
                 return;
             }
         }
 
-        public void OnFrequencyData(ITAPICall a)
+        public void OnFrequencyData(ITAPICall call)
         {
             if (this.m_OnFrequencyDataDelegate != null)
             {
-                this.m_OnFrequencyDataDelegate(a);
+                this.m_OnFrequencyDataDelegate(call);
                 return;
             }
         }
 
-        public void OnTTYDetection(ITAPICall a, int b)
+        public void OnTTYDetection(ITAPICall call, int receivedChar)
         {
             if (this.m_OnTTYDetectionDelegate != null)
             {
-                this.m_OnTTYDetectionDelegate(a, b);
+                this.m_OnTTYDetectionDelegate(call, receivedChar);
                 return;
             }
         }
 
-        public void OnToneDetected(ITAPICall a, int b)
+        public void OnToneDetected(ITAPICall call, int tone)
         {
             if (this.m_OnToneDetectedDelegate != null)
             {
-                this.m_OnToneDetectedDelegate(a, b);
+                this.m_OnToneDetectedDelegate(call, tone);
                 return;
             }
         }
 
-        public void OnEndCall(ITAPILine a)
+        public void OnEndCall(ITAPILine line)
         {
             if (this.m_OnEndCallDelegate != null)
             {
-                this.m_OnEndCallDelegate(a);
+                this.m_OnEndCallDelegate(line);
                 return;
             }
         }
 
-        public void OnSpecialInfo(ITAPICall a, LINESPECIALINFO b)
+        public void OnSpecialInfo(ITAPICall call, LINESPECIALINFO specialInfo)
         {
             if (this.m_OnSpecialInfoDelegate != null)
             {
-                this.m_OnSpecialInfoDelegate(a, b);
+                this.m_OnSpecialInfoDelegate(call, specialInfo);
                 return;
             }
         }
 
-        public void OnAddressStateChange(ITAPIAddress a, LINEADDRESSSTATE b)
+        public void OnAddressStateChange(ITAPIAddress address, LINEADDRESSSTATE addressState)
         {
             if (this.m_OnAddressStateChangeDelegate != null)
             {
-                this.m_OnAddressStateChangeDelegate(a, b);
+                this.m_OnAddressStateChangeDelegate(address, addressState);
                 return;
             }
         }

@@ -87,14 +87,14 @@ namespace TAPIEXLib
         }
 
         /// <summary>
-        /// digit, digitMode and param reach the handler exactly as received. No range check or
+        /// digit, digitMode and tickCount reach the handler exactly as received. No range check or
         /// conversion happens here, so the handler must accept any int value.
         /// </summary>
-        public void OnDTMF(ITAPICall call, int digit, TAPI_DIGITMODE digitMode, int param)
+        public void OnDTMF(ITAPICall call, int digit, TAPI_DIGITMODE digitMode, int tickCount)
         {
             if (m_OnDTMFDelegate != null)
             {
-                m_OnDTMFDelegate(call, digit, digitMode, param);
+                m_OnDTMFDelegate(call, digit, digitMode, tickCount);
                 return;
             }
         }
@@ -170,14 +170,14 @@ namespace TAPIEXLib
         }
 
         /// <summary>
-        /// callerNumber and callerName are passed through untouched. Either can be null or empty
+        /// callerName and callerNumber are passed through untouched. Either can be null or empty
         /// when no caller details are available, and the handler has to tolerate that.
         /// </summary>
-        public void OnCallerID(ITAPICall call, string callerNumber, string callerName)
+        public void OnCallerID(ITAPICall call, string callerName, string callerNumber)
         {
             if (m_OnCallerIDDelegate != null)
             {
-                m_OnCallerIDDelegate(call, callerNumber, callerName);
+                m_OnCallerIDDelegate(call, callerName, callerNumber);
                 return;
             }
         }
@@ -317,14 +317,14 @@ namespace TAPIEXLib
         }
 
         /// <summary>
-        /// This callback carries an ITAPILine rather than a call. param1 and param2 are opaque ints
+        /// This callback carries an ITAPILine rather than a call. resultCode and requestId are
         /// handed over without interpretation.
         /// </summary>
-        public void OnSetupTransferExComplete(ITAPILine line, int param1, int param2)
+        public void OnSetupTransferExComplete(ITAPILine line, int resultCode, int requestId)
         {
             if (m_OnSetupTransferExCompleteDelegate != null)
             {
-                m_OnSetupTransferExCompleteDelegate(line, param1, param2);
+                m_OnSetupTransferExCompleteDelegate(line, resultCode, requestId);
                 return;
             }
         }
@@ -360,11 +360,11 @@ namespace TAPIEXLib
             }
         }
 
-        public void OnWaveOutBuffer(ITAPICall call, int param)
+        public void OnWaveOutBuffer(ITAPICall call, int bufferSize)
         {
             if (m_OnWaveOutBufferDelegate != null)
             {
-                m_OnWaveOutBufferDelegate(call, param);
+                m_OnWaveOutBufferDelegate(call, bufferSize);
                 return;
             }
         }
@@ -418,13 +418,13 @@ namespace TAPIEXLib
         }
 
         /// <summary>
-        /// data is a raw int passed through with no conversion.
+        /// bytesRead is a raw int passed through with no conversion.
         /// </summary>
-        public void OnDataPassThrough(ITAPICall call, int data)
+        public void OnDataPassThrough(ITAPICall call, int bytesRead)
         {
             if (m_OnDataPassThroughDelegate != null)
             {
-                m_OnDataPassThroughDelegate(call, data);
+                m_OnDataPassThroughDelegate(call, bytesRead);
                 return;
             }
         }
@@ -438,37 +438,37 @@ namespace TAPIEXLib
             }
         }
 
-        public void OnSilenceStart(ITAPICall call, int param)
+        public void OnSilenceStart(ITAPICall call, int startTime)
         {
             if (m_OnSilenceStartDelegate != null)
             {
-                m_OnSilenceStartDelegate(call, param);
+                m_OnSilenceStartDelegate(call, startTime);
                 return;
             }
         }
 
         /// <summary>
-        /// param1 and param2 are forwarded in the same order they arrive. Swapping them in the call
-        /// would silently change what the handler sees.
+        /// endTime and duration are forwarded in the same order they arrive. Swapping them in the
+        /// call would silently change what the handler sees.
         /// </summary>
-        public void OnSilenceEnd(ITAPICall call, int param1, int param2)
+        public void OnSilenceEnd(ITAPICall call, int endTime, int duration)
         {
             if (m_OnSilenceEndDelegate != null)
             {
-                m_OnSilenceEndDelegate(call, param1, param2);
+                m_OnSilenceEndDelegate(call, endTime, duration);
                 return;
             }
         }
 
         /// <summary>
-        /// The two frequencies are doubles and the two params are ints. All four are passed in
-        /// declaration order with no unit conversion or rounding.
+        /// The two frequencies are doubles, and the start time and duration are ints. All four are
+        /// passed in declaration order with no unit conversion or rounding.
         /// </summary>
-        public void OnFrequencyDetected(ITAPICall call, double frequency1, double frequency2, int param1, int param2)
+        public void OnFrequencyDetected(ITAPICall call, double frequency1, double frequency2, int startTime, int duration)
         {
             if (m_OnFrequencyDetectedDelegate != null)
             {
-                m_OnFrequencyDetectedDelegate(call, frequency1, frequency2, param1, param2);
+                m_OnFrequencyDetectedDelegate(call, frequency1, frequency2, startTime, duration);
                 return;
             }
         }
@@ -483,22 +483,23 @@ namespace TAPIEXLib
         }
 
         /// <summary>
-        /// param accompanies phoneState unchanged. Its meaning depends on the state being reported.
+        /// stateDetails accompanies phoneState unchanged. Its meaning depends on the state being
+        /// reported.
         /// </summary>
-        public void OnPhoneStateChanged(ITAPIPhone phone, PHONESTATE phoneState, int param)
+        public void OnPhoneStateChanged(ITAPIPhone phone, PHONESTATE phoneState, int stateDetails)
         {
             if (m_OnPhoneStateChangedDelegate != null)
             {
-                m_OnPhoneStateChangedDelegate(phone, phoneState, param);
+                m_OnPhoneStateChangedDelegate(phone, phoneState, stateDetails);
                 return;
             }
         }
 
-        public void OnTTYDetection(ITAPICall call, int param)
+        public void OnTTYDetection(ITAPICall call, int receivedChar)
         {
             if (m_OnTTYDetectionDelegate != null)
             {
-                m_OnTTYDetectionDelegate(call, param);
+                m_OnTTYDetectionDelegate(call, receivedChar);
                 return;
             }
         }
