@@ -330,7 +330,7 @@ namespace ProtocolTester
                             // Lines are tied to registry entries only by equal friendly name.
                             if (line.DeviceName == t.m_Name)
                             {
-                                t.m_ID = (int)line.DeviceID;
+                                t.m_ID = line.DeviceID;
                             }
                         }
 

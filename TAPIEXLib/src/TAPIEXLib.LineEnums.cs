@@ -1,8 +1,3 @@
-using System;
-using System.Linq;
-using System.Runtime.CompilerServices;
-using System.Runtime.InteropServices;
-
 namespace TAPIEXLib
 {
     #region COM GUID CLSID IID ENUM

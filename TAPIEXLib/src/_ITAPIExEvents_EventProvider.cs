@@ -38,7 +38,7 @@ namespace TAPIEXLib
             // COMException. If it throws, both fields keep their old null values and the next add
             // tries again.
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tmp);
-            m_ConnectionPoint = (IConnectionPoint)tmp;
+            m_ConnectionPoint = tmp;
             // A fresh list replaces any earlier one. Since Init only runs when the connection
             // point is null, the old list, if any, was already set to null by the last remove.
             m_aEventSinkHelpers = new ArrayList();
